@@ -49,9 +49,9 @@ namespace Ludiq.Generated.Aot
 		public static void UnityEngine_MeshFilter_op_Implicit()
 		{
 			UnityEngine.Object var_Arg0 = null;
-			// The explicit cast is what calls UnityEngine.Object's implicit bool conversion, the
+			// Assigning to bool is what calls UnityEngine.Object's implicit bool conversion, the
 			// truth test. A null reference converts to false, so this line never throws.
-			bool var_operator = (bool)var_Arg0;
+			bool var_operator = var_Arg0;
 			// This invoker has one parameter and a bool result, matching the conversion, so it
 			// needs its own generic instantiation apart from the two-argument one used for
 			// equality and inequality.
@@ -95,7 +95,7 @@ namespace Ludiq.Generated.Aot
 		public static void UnityEngine_MeshRenderer_op_Implicit()
 		{
 			UnityEngine.Object var_Arg0 = null;
-			bool var_operator = (bool)var_Arg0;
+			bool var_operator = var_Arg0;
 			var var_unit = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			var_unit.Invoke(null, var_Arg0);
 			var_unit.Invoke(null);
@@ -131,7 +131,7 @@ namespace Ludiq.Generated.Aot
 		public static void UnityEngine_MonoBehaviour_op_Implicit()
 		{
 			UnityEngine.Object var_Arg0 = null;
-			bool var_operator = (bool)var_Arg0;
+			bool var_operator = var_Arg0;
 			var var_unit = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			var_unit.Invoke(null, var_Arg0);
 			var_unit.Invoke(null);
@@ -163,7 +163,7 @@ namespace Ludiq.Generated.Aot
 		public static void UnityEngine_Motion_op_Implicit()
 		{
 			UnityEngine.Object var_Arg0 = null;
-			bool var_operator = (bool)var_Arg0;
+			bool var_operator = var_Arg0;
 			var var_unit = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			var_unit.Invoke(null, var_Arg0);
 			var_unit.Invoke(null);
@@ -199,7 +199,7 @@ namespace Ludiq.Generated.Aot
 		public static void UnityEngine_Networking_PlayerConnection_PlayerConnection_op_Implicit()
 		{
 			UnityEngine.Object var_Arg0 = null;
-			bool var_operator = (bool)var_Arg0;
+			bool var_operator = var_Arg0;
 			var var_unit = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			var_unit.Invoke(null, var_Arg0);
 			var_unit.Invoke(null);
@@ -235,7 +235,7 @@ namespace Ludiq.Generated.Aot
 		public static void UnityEngine_Object_op_Implicit()
 		{
 			UnityEngine.Object var_Arg0 = null;
-			bool var_operator = (bool)var_Arg0;
+			bool var_operator = var_Arg0;
 			var var_unit = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			var_unit.Invoke(null, var_Arg0);
 			var_unit.Invoke(null);
@@ -267,7 +267,7 @@ namespace Ludiq.Generated.Aot
 		public static void UnityEngine_OcclusionArea_op_Implicit()
 		{
 			UnityEngine.Object var_Arg0 = null;
-			bool var_operator = (bool)var_Arg0;
+			bool var_operator = var_Arg0;
 			var var_unit = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			var_unit.Invoke(null, var_Arg0);
 			var_unit.Invoke(null);
@@ -299,7 +299,7 @@ namespace Ludiq.Generated.Aot
 		public static void UnityEngine_OcclusionPortal_op_Implicit()
 		{
 			UnityEngine.Object var_Arg0 = null;
-			bool var_operator = (bool)var_Arg0;
+			bool var_operator = var_Arg0;
 			var var_unit = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			var_unit.Invoke(null, var_Arg0);
 			var_unit.Invoke(null);
@@ -331,7 +331,7 @@ namespace Ludiq.Generated.Aot
 		public static void UnityEngine_ParticleSystem_op_Implicit()
 		{
 			UnityEngine.Object var_Arg0 = null;
-			bool var_operator = (bool)var_Arg0;
+			bool var_operator = var_Arg0;
 			var var_unit = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			var_unit.Invoke(null, var_Arg0);
 			var_unit.Invoke(null);
@@ -363,7 +363,7 @@ namespace Ludiq.Generated.Aot
 		public static void UnityEngine_ParticleSystemForceField_op_Implicit()
 		{
 			UnityEngine.Object var_Arg0 = null;
-			bool var_operator = (bool)var_Arg0;
+			bool var_operator = var_Arg0;
 			var var_unit = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			var_unit.Invoke(null, var_Arg0);
 			var_unit.Invoke(null);
@@ -395,7 +395,7 @@ namespace Ludiq.Generated.Aot
 		public static void UnityEngine_ParticleSystemRenderer_op_Implicit()
 		{
 			UnityEngine.Object var_Arg0 = null;
-			bool var_operator = (bool)var_Arg0;
+			bool var_operator = var_Arg0;
 			var var_unit = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			var_unit.Invoke(null, var_Arg0);
 			var_unit.Invoke(null);
@@ -431,7 +431,7 @@ namespace Ludiq.Generated.Aot
 		public static void UnityEngine_PhysicMaterial_op_Implicit()
 		{
 			UnityEngine.Object var_Arg0 = null;
-			bool var_operator = (bool)var_Arg0;
+			bool var_operator = var_Arg0;
 			var var_unit = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			var_unit.Invoke(null, var_Arg0);
 			var_unit.Invoke(null);
@@ -463,7 +463,7 @@ namespace Ludiq.Generated.Aot
 		public static void UnityEngine_PhysicsMaterial2D_op_Implicit()
 		{
 			UnityEngine.Object var_Arg0 = null;
-			bool var_operator = (bool)var_Arg0;
+			bool var_operator = var_Arg0;
 			var var_unit = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			var_unit.Invoke(null, var_Arg0);
 			var_unit.Invoke(null);
@@ -495,7 +495,7 @@ namespace Ludiq.Generated.Aot
 		public static void UnityEngine_PhysicsUpdateBehaviour2D_op_Implicit()
 		{
 			UnityEngine.Object var_Arg0 = null;
-			bool var_operator = (bool)var_Arg0;
+			bool var_operator = var_Arg0;
 			var var_unit = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			var_unit.Invoke(null, var_Arg0);
 			var_unit.Invoke(null);
@@ -527,7 +527,7 @@ namespace Ludiq.Generated.Aot
 		public static void UnityEngine_PlatformEffector2D_op_Implicit()
 		{
 			UnityEngine.Object var_Arg0 = null;
-			bool var_operator = (bool)var_Arg0;
+			bool var_operator = var_Arg0;
 			var var_unit = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			var_unit.Invoke(null, var_Arg0);
 			var_unit.Invoke(null);
@@ -563,7 +563,7 @@ namespace Ludiq.Generated.Aot
 		public static void UnityEngine_Playables_PlayableAsset_op_Implicit()
 		{
 			UnityEngine.Object var_Arg0 = null;
-			bool var_operator = (bool)var_Arg0;
+			bool var_operator = var_Arg0;
 			var var_unit = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			var_unit.Invoke(null, var_Arg0);
 			var_unit.Invoke(null);
@@ -595,7 +595,7 @@ namespace Ludiq.Generated.Aot
 		public static void UnityEngine_Playables_PlayableDirector_op_Implicit()
 		{
 			UnityEngine.Object var_Arg0 = null;
-			bool var_operator = (bool)var_Arg0;
+			bool var_operator = var_Arg0;
 			var var_unit = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			var_unit.Invoke(null, var_Arg0);
 			var_unit.Invoke(null);
@@ -627,7 +627,7 @@ namespace Ludiq.Generated.Aot
 		public static void UnityEngine_PointEffector2D_op_Implicit()
 		{
 			UnityEngine.Object var_Arg0 = null;
-			bool var_operator = (bool)var_Arg0;
+			bool var_operator = var_Arg0;
 			var var_unit = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			var_unit.Invoke(null, var_Arg0);
 			var_unit.Invoke(null);
@@ -659,7 +659,7 @@ namespace Ludiq.Generated.Aot
 		public static void UnityEngine_PolygonCollider2D_op_Implicit()
 		{
 			UnityEngine.Object var_Arg0 = null;
-			bool var_operator = (bool)var_Arg0;
+			bool var_operator = var_Arg0;
 			var var_unit = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			var_unit.Invoke(null, var_Arg0);
 			var_unit.Invoke(null);
@@ -697,7 +697,7 @@ namespace Ludiq.Generated.Aot
 		public static void UnityEngine_Projector_op_Implicit()
 		{
 			UnityEngine.Object var_Arg0 = null;
-			bool var_operator = (bool)var_Arg0;
+			bool var_operator = var_Arg0;
 			var var_unit = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			var_unit.Invoke(null, var_Arg0);
 			var_unit.Invoke(null);
